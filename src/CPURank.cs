@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+using System.Diagnostics;
+
+
+namespace SelviVel
+{
+    class CPURank
+    {
+        private const int _max = 10000000;
+
+        private static Dictionary<string, bool> _dict = new Dictionary<string, bool>();
+        private static double reference = 60;
+
+        public static double GetBenchmark()
+        {
+            _dict.Add("cat", true);
+            _dict.Add("dog", false);
+
+            var sw = Stopwatch.StartNew();
+            for (int i = 0; i < _max; i++)
+            {
+                Method(i);
+            }
+            sw.Stop();
+            double cost = (sw.Elapsed.TotalMilliseconds * 1000.0 * 1000.0) / (double)_max;
+
+            return ((cost / reference));
+        }
+
+
+
+        static int Method(int i)
+        {
+            int value = 0;
+
+            bool f;
+            if (_dict.TryGetValue("cat", out f))
+            {
+                value++;
+            }
+
+            bool t;
+            if (_dict.TryGetValue("nope", out t))
+            {
+                value++;
+            }
+
+            for (int fd = 0; fd < 10; fd++)
+            {
+                if (fd != i)
+                {
+                    value *= 2;
+                }
+            }
+            int square = (int)Math.Sqrt(value);
+            return (int)Math.Pow(square, 3);
+        }
+
+    }
+}
