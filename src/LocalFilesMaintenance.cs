@@ -39,7 +39,7 @@ namespace SelviVel
             // Gather status information from database
             string[] items = new string[5];
             ListViewItem lv = new ListViewItem();
-            String myConStr = "Server=mysql.renderfarm.example;Database=zentaro_renderfarm;Username=render_user;PASSWORD=YOUR_PASSWORD_HERE;";
+            String myConStr = Properties.Settings.Default.db_connection;
             MySqlConnection connection = new MySqlConnection(myConStr);
             DataTable job_status = new DataTable();
             MySqlCommand cmdSearch = connection.CreateCommand();

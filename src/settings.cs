@@ -254,8 +254,7 @@ namespace SelviVel
                 return;
             }
 
-            string connectionString = @"Server=db.renderfarm.example;Database=renderfarm;" +
-                          "Username=renderuser;PASSWORD=YOUR_DB_PASSWORD;";
+            string connectionString = Properties.Settings.Default.db_connection;
             MySqlConnection dbCon = new MySqlConnection(connectionString);
 
             MySqlCommand insertCmd = dbCon.CreateCommand();

@@ -141,5 +141,14 @@ namespace SelviVel.Properties {
                 this["user_name"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server=localhost;Database=renderfarm;Username=renderuser;PASSWORD=renderpass;")]
+        public string db_connection {
+            get {
+                return ((string)(this["db_connection"]));
+            }
+        }
     }
 }
