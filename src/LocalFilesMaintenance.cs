@@ -65,10 +65,10 @@ namespace SelviVel
                 // Each job folder is expected to hold at least one .lxo scene file; the first one
                 // returned fills the Name column.
                 items[1] = job_dir.GetFiles("*.lxo")[0].ToString();
-                items[2] = ConvertSizeToString(GetDirectorySize(job_dir));
+                items[3] = ConvertSizeToString(GetDirectorySize(job_dir));
                 // A job with no render folder shows 0, because GetDirectorySize returns 0 for a
                 // missing directory.
-                items[3] = ConvertSizeToString(GetDirectorySize(new DirectoryInfo(directory_renders.FullName + "\\" + job_dir.Name)));
+                items[2] = ConvertSizeToString(GetDirectorySize(new DirectoryInfo(directory_renders.FullName + "\\" + job_dir.Name)));
                 // This stays when no database row has a job id matching this folder.
                 items[4] = "Unknown";
 
