@@ -16,8 +16,8 @@ namespace SelviVel
 
         public static double GetBenchmark()
         {
-            _dict.Add("cat", true);
-            _dict.Add("dog", false);
+            _dict["cat"] = true;
+            _dict["dog"] = false;
 
             var sw = Stopwatch.StartNew();
             for (int i = 0; i < _max; i++)

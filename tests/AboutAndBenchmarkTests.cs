@@ -13,8 +13,9 @@ namespace SelviVel.Tests
         }
 
         [Fact]
-        public void Benchmark_GivesAPositiveFigure()
+        public void Benchmark_GivesAPositiveFigure_EachTimeItRuns()
         {
+            Assert.True(CPURank.GetBenchmark() > 0);
             Assert.True(CPURank.GetBenchmark() > 0);
         }
     }
