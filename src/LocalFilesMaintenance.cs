@@ -62,9 +62,9 @@ namespace SelviVel
             foreach (var job_dir in directory.GetDirectories())
             {
                 items[0] = job_dir.Name;
-                // Each job folder is expected to hold at least one .lxo scene file; the first one
-                // returned fills the Name column.
-                items[1] = job_dir.GetFiles("*.lxo")[0].ToString();
+                // The first .lxo scene file returned fills the Name column; a job folder with none
+                // leaves it empty.
+                items[1] = job_dir.GetFiles("*.lxo").FirstOrDefault()?.ToString();
                 items[3] = ConvertSizeToString(GetDirectorySize(job_dir));
                 // A job with no render folder shows 0, because GetDirectorySize returns 0 for a
                 // missing directory.

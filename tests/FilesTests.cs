@@ -53,6 +53,7 @@ namespace SelviVel.Tests
         [Fact]
         public void Listing_ShowsEachFoldersSize_AndTheJobsStatus()
         {
+            File.Delete(Path.Combine(files, Unknown, "scene.lxo"));
             using (LocalFilesMaintenance form = new LocalFilesMaintenance())
             {
                 ListViewItem job = Job(form, Completed);
@@ -61,6 +62,7 @@ namespace SelviVel.Tests
                 Assert.Equal("6", job.SubItems[3].Text);
                 Assert.Equal("completed", job.SubItems[4].Text);
                 Assert.Equal("rendering", Job(form, Rendering).SubItems[4].Text);
+                Assert.Equal("", Job(form, Unknown).SubItems[1].Text);
                 Assert.Equal("Unknown", Job(form, Unknown).SubItems[4].Text);
             }
         }
