@@ -232,7 +232,10 @@ namespace SelviVel
         public void RecursiveDelete(string dir)
         {
             // Errors from the individual file and folder deletes are swallowed, so anything that
-            // cannot be removed is left on disk without notice.
+            // cannot be removed is left on disk without notice. A job with no folder here, such as
+            // one with no renders, has nothing to remove.
+            if (!Directory.Exists(dir))
+                return;
             string[] files_list = Directory.GetFiles(dir);
             string[] directories_list = Directory.GetDirectories(dir);
 

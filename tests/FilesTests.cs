@@ -105,6 +105,14 @@ namespace SelviVel.Tests
                 Assert.False(Directory.Exists(Path.Combine(files, Completed)) || Directory.Exists(Path.Combine(renders, Completed)));
                 Assert.Null(Job(form, Completed));
                 Assert.NotNull(Job(form, Rendering));
+
+                // A completed job with no render folder goes too
+                Ui.Sql("UPDATE tbl_jobs SET status = 1 WHERE jobid = @p0", Rendering);
+                form.PopulateFilesListing();
+                Select(form, Rendering);
+                Ui.Answer(DialogResult.Yes, remove.PerformClick);
+                Assert.False(Directory.Exists(Path.Combine(files, Rendering)));
+                Assert.Null(Job(form, Rendering));
             }
         }
 
