@@ -280,15 +280,18 @@ namespace SelviVel
             insertCmd.Parameters.Add(email);
             insertCmd.Parameters.Add(password);
 
-            dbCon.Open();
             try
             {
+                dbCon.Open();
                 insertCmd.ExecuteNonQuery();
                 MessageBox.Show("Your Client ID is now registered with the server!  You can finish the settings on this page and restart the application", "Registered!", MessageBoxButtons.OK, MessageBoxIcon.Information );
             }
-            catch (MySqlException)
+            catch (MySqlException ex)
             {
-                MessageBox.Show("That Client ID already exists, you must choose another.  \r\n\r\nNote: You CAN use the same email address for multiple accounts.", "Client ID already exists!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (ex.Number == (int)MySqlErrorCode.DuplicateKeyEntry)
+                    MessageBox.Show("That Client ID already exists, you must choose another.  \r\n\r\nNote: You CAN use the same email address for multiple accounts.", "Client ID already exists!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                else
+                    MessageBox.Show("Error: The Client ID was not registered.  Original Error: " + ex.Message, "Registration failed!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 insertCmd.Dispose();
                 dbCon.Close();
                 return;
