@@ -49,11 +49,18 @@ namespace SelviVel
             cmdSearch.CommandText = "SELECT tbl_jobs.jobid, tbl_status.name as 'status' FROM tbl_status RIGHT JOIN tbl_jobs ON tbl_status.statusid = tbl_jobs.status;";
             // The whole job table is read once and then matched to folders in memory, instead of
             // one query per folder.
-            connection.Open();
-            jobAdaptor.Fill(job_status);
-            cmdSearch.Dispose();
-            connection.Dispose();
-            connection.Close();
+            try
+            {
+                connection.Open();
+                jobAdaptor.Fill(job_status);
+            }
+            finally
+            {
+                jobAdaptor.Dispose();
+                cmdSearch.Dispose();
+                connection.Dispose();
+                connection.Close();
+            }
 
             // Cycle through rows of local job files
             listview_jobs.Items.Clear();
