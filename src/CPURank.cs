@@ -22,17 +22,17 @@ namespace SelviVel
             var sw = Stopwatch.StartNew();
             for (int i = 0; i < _max; i++)
             {
-                Method(i);
+                BenchmarkIteration(i);
             }
             sw.Stop();
-            double cost = (sw.Elapsed.TotalMilliseconds * 1000.0 * 1000.0) / (double)_max;
+            double cost = (sw.Elapsed.TotalMilliseconds * 1000.0 * 1000.0) / _max;
 
-            return ((cost / reference));
+            return cost / reference;
         }
 
 
 
-        static int Method(int i)
+        static int BenchmarkIteration(int i)
         {
             int value = 0;
 
@@ -48,9 +48,9 @@ namespace SelviVel
                 value++;
             }
 
-            for (int fd = 0; fd < 10; fd++)
+            for (int j = 0; j < 10; j++)
             {
-                if (fd != i)
+                if (j != i)
                 {
                     value *= 2;
                 }
