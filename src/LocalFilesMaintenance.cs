@@ -31,14 +31,13 @@ namespace SelviVel
         {
 
             //JOB FILES
-            DirectoryInfo directory = new DirectoryInfo(Application.StartupPath.ToString() + "\\Job_Files\\");
+            DirectoryInfo directory = new DirectoryInfo(Application.StartupPath + "\\Job_Files\\");
 
             //RENDER FILES
-            DirectoryInfo directory_renders = new DirectoryInfo(Application.StartupPath.ToString() + "\\Job_Renders\\");
+            DirectoryInfo directory_renders = new DirectoryInfo(Application.StartupPath + "\\Job_Renders\\");
 
             // Gather status information from database
             string[] items = new string[5];
-            ListViewItem lv = new ListViewItem();
             String myConStr = Properties.Settings.Default.db_connection;
             MySqlConnection connection = new MySqlConnection(myConStr);
             DataTable job_status = new DataTable();
@@ -91,8 +90,7 @@ namespace SelviVel
                         break;
                     }
                 }
-                lv = new ListViewItem(items);
-                listview_jobs.Items.Add(lv);
+                listview_jobs.Items.Add(new ListViewItem(items));
             }
 
         }
@@ -200,8 +198,8 @@ namespace SelviVel
             if (response == DialogResult.Yes)
             {
                 //Remove content from both directories
-                RecursiveDelete(Application.StartupPath.ToString() + "\\Job_Files\\" + listview_jobs.SelectedItems[0].SubItems[0].Text);
-                RecursiveDelete(Application.StartupPath.ToString() + "\\Job_Renders\\" + listview_jobs.SelectedItems[0].SubItems[0].Text);
+                RecursiveDelete(Application.StartupPath + "\\Job_Files\\" + listview_jobs.SelectedItems[0].SubItems[0].Text);
+                RecursiveDelete(Application.StartupPath + "\\Job_Renders\\" + listview_jobs.SelectedItems[0].SubItems[0].Text);
                 
                 //Re-populate
                 PopulateFilesListing();
@@ -216,7 +214,7 @@ namespace SelviVel
         {
 
             // This relies on the button being enabled only while at least one job is selected.
-            String local_path = Application.StartupPath.ToString() + "\\Job_Files\\" + listview_jobs.SelectedItems[0].SubItems[0].Text;
+            String local_path = Application.StartupPath + "\\Job_Files\\" + listview_jobs.SelectedItems[0].SubItems[0].Text;
             Process.Start("explorer.exe", local_path);
 
         }
@@ -227,7 +225,7 @@ namespace SelviVel
         private void bt_exploreRenders_Click(object sender, EventArgs e)
         {
 
-            String local_path = Application.StartupPath.ToString() + "\\Job_Renders\\" + listview_jobs.SelectedItems[0].SubItems[0].Text;
+            String local_path = Application.StartupPath + "\\Job_Renders\\" + listview_jobs.SelectedItems[0].SubItems[0].Text;
             Process.Start("explorer.exe", local_path);
 
         }
