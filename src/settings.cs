@@ -42,7 +42,7 @@ namespace SelviVel
                 {
                     foreach (MyComboBoxItem itm in cb_modoVersion.Items)
                     {
-                        if (Properties.Settings.Default.client_version == (itm.GetValue()))
+                        if (Properties.Settings.Default.client_version == itm.GetValue())
                         {
                             cb_modoVersion.SelectedIndex = i;
                             break;
@@ -89,7 +89,7 @@ namespace SelviVel
                 {
                     foreach (MyComboBoxItem itm in cb_RAM.Items)
                     {
-                        if (Properties.Settings.Default.client_ram == (itm.GetValue()))
+                        if (Properties.Settings.Default.client_ram == itm.GetValue())
                         {
                             cb_RAM.SelectedIndex = i;
                             break;
